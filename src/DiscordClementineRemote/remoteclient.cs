@@ -24,18 +24,18 @@ namespace DiscordClementineRemote
                 return;
             }
             // Client *** End Point
-            TcpClient server = new TcpClient(Configurations.ClementineHostName, Configurations.ClementinePort);
+            using TcpClient server = new TcpClient(Configurations.ClementineHostName, Configurations.ClementinePort);
             // The constructor connects at once and throws if the host cannot be reached. Reading
             // element 1 here assumes the caller passes at least two elements.
             Logger.Log(commandArray[1] + " Connected!");
 
             // Open Stream
-            NetworkStream stream = server.GetStream();
+            using NetworkStream stream = server.GetStream();
 
             // start connect
             Connection connection = new Connection();
             // The player requests below are written to this same stream after the connect step.
-            connection.ConnectAsync(stream);
+            await connection.ConnectAsync(stream);
 
             // Comand Analysis Logic
             if ("player".Equals(commandArray[1]))
@@ -109,8 +109,8 @@ namespace DiscordClementineRemote
 
             // Close
             stream.Close();
-            // The stream is closed before the client that owns it. Both are skipped if an
-            // exception is thrown above.
+            // The stream is closed before the client that owns it. If an exception is thrown
+            // above, the using declarations close both.
             server.Close();
         }
 

@@ -22,9 +22,8 @@ namespace DiscordClementineRemote.Tests
             using TcpClient accepted = await listener.AcceptTcpClientAsync();
             listener.Stop();
 
-            // As RemoteClient does: ConnectAsync is not awaited.
             Connection connection = new Connection();
-            _ = connection.ConnectAsync(client.GetStream());
+            await connection.ConnectAsync(client.GetStream());
             connection.RequestPlay();
             connection.RequestPause();
             connection.RequestStop();
