@@ -11,8 +11,7 @@ namespace DiscordClementineRemote
         private NetworkStream stream;
 
         /// <summary>
-        /// Keeps the stream and writes the CONNECT message before it returns, so requests may be
-        /// written right after the call without awaiting it.
+        /// Keeps the stream and writes the CONNECT message; requests follow on the same stream.
         /// </summary>
         public Task ConnectAsync(NetworkStream stream)
         {
