@@ -7,15 +7,11 @@ namespace StandIns
 {
     class Program
     {
-        /// <summary>
-        /// The optional first argument is the player stand-in's port, 5500 by default.
-        /// </summary>
-        static async Task Main(string[] args)
+        static async Task Main()
         {
-            int playerPort = args.Length > 0 ? int.Parse(args[0]) : 5500;
             // 127.0.0.1 is refused by the bot as the player's host; on Linux 127.0.0.2 reaches
             // this machine too.
-            Task player = PlayerStandIn.RunAsync(IPAddress.Parse("127.0.0.2"), playerPort);
+            Task player = PlayerStandIn.RunAsync(IPAddress.Parse("127.0.0.2"), 5500);
             Task discord = DiscordStandIn.RunAsync("http://127.0.0.1:5099");
             await await Task.WhenAny(player, discord);
         }
